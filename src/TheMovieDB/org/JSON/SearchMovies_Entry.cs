@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Alvotor.Utilities.Extensions;
-using Alvotor.Utilities.Misc;
 
 namespace Alvotor.MetadataServices.TheMovieDB.org.JSON
 {

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Alvotor.Utilities.Extensions;
-using Alvotor.Utilities.Misc;
 
 namespace Alvotor.MetadataServices.TheMovieDB.org.JSON
 {

@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Alvotor.MetadataServices.TheMovieDB.org.JSON
+{
+    /// <summary>
+    /// Data contract for one production company of a TV show record; property names match the JSON
+    /// keys.
+    /// </summary>
+    [DataContract]
+    public class ProductionCompany
+    {
+        [DataMember]
+        public Int64 id { get; set; }
+
+        [DataMember]
+        public string name { get; set; }
+
+        [DataMember]
+        public string logo_path { get; set; }
+
+        [DataMember]
+        public string origin_country { get; set; }
+    }
+}
