@@ -37,7 +37,7 @@ namespace Alvotor.MetadataServices.Generic
             // null, and a null list throws here.
             if (entry.origin_country.Count > 0)
             {
-                CountryOfOrigin = entry.origin_country[0].ToString();
+                CountryOfOrigin = entry.origin_country[0];
             }
             Id = entry.id;
         }
